@@ -1,0 +1,30 @@
+using UnityEngine;
+
+public class Enemy2 : MonoBehaviour {
+
+
+    /// <summary>
+    /// Static, shared by every Enemy2 and kept across scene reloads.
+    /// </summary>
+    public static float speed = 3f;
+    Rigidbody2D rbEnemy;
+
+    private void Start()
+    {
+        rbEnemy = GetComponent<Rigidbody2D>();
+    }
+
+    private void Update()
+    {
+        // Positive speed moves left.
+        rbEnemy.velocity = new Vector2(-speed, rbEnemy.velocity.y);
+    }
+
+     void OnTriggerEnter2D(Collider2D EndWay)
+    {
+        if(EndWay.gameObject.tag == "Player")
+        {
+            gameObject.GetComponent<AutoMoveAndRotateFixed1>().enabled = true; 
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using UnityEngine;
+
+
+public class ExtraLife : MonoBehaviour
+{
+
+
+    void OnTriggerEnter(Collider other)
+    {
+        if (other.CompareTag("Player"))
+
+        {
+            
+            gameObject.SetActive(false);
+        }
+
+    }
+
+
+    /// <summary>
+    /// Reactivates the pickup after it hid itself.
+    /// </summary>
+    public void Active()
+    {
+
+        gameObject.SetActive(true);
+    }
+
+}

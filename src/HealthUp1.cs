@@ -1,0 +1,38 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+
+
+public class HealthUp1 : MonoBehaviour {
+
+    public GameObject star;
+    public ParticleSystem particle;
+
+    void OnTriggerEnter2D(Collider2D zol)
+    {
+        if (zol.gameObject.CompareTag("Player"))
+
+        {
+            
+
+            // Both static healths reset together so the bar and death check agree.
+            Healthbar.health = 100;
+            EntityPlayer.health = 100;
+            particle.Play();
+            star.SetActive(false);
+
+            StartCoroutine("waty");
+
+        }
+    }
+
+
+    IEnumerator waty()
+    {
+        yield return new WaitForSeconds(.1f);
+        Destroy(gameObject);
+
+    }
+
+
+}

@@ -1,0 +1,41 @@
+using System.Collections;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class LevelChange1007 : MonoBehaviour
+{
+    private gameMaster gm;
+    public int highscore7;
+    void Start()
+    {
+        gm = GameObject.FindGameObjectWithTag("GameMaster").GetComponent<gameMaster>();
+        // A missing key reads as 0, so any positive score on a first clear becomes the record.
+        highscore7 = PlayerPrefs.GetInt("Level7_score");
+    }
+
+    void OnTriggerEnter2D(Collider2D Player)
+    {
+        if (Player.CompareTag("Player"))        
+        {
+            GetComponent<Moving>().enabled = true;
+        }
+        // Uses strict greater-than, so an equal score keeps the stored record unchanged.
+        if (gm.score>highscore7)
+        {
+            highscore7 = gm.score;
+        }
+        PlayerPrefs.SetInt("Level7", 1);
+        PlayerPrefs.SetInt("Level8", 1);
+        PlayerPrefs.SetInt("Level7_score", highscore7);
+        Player.gameObject.SetActive(false);
+        // The name string must match the method wait. The coroutine runs on this trigger, so
+        // hiding the player does not stop it.
+        StartCoroutine("wait");    
+        
+    }
+
+    IEnumerator wait() {
+        yield return new WaitForSeconds(1f);
+        SceneManager.LoadScene("Main");
+}
+}

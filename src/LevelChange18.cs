@@ -1,0 +1,41 @@
+using System.Collections;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class LevelChange18 : MonoBehaviour
+{
+    private gameMaster gm;
+    public int highscore18;
+    // Start is called before the first frame update
+    void Start()
+    {
+        gm = GameObject.FindGameObjectWithTag("GameMaster").GetComponent<gameMaster>();
+        // A missing key reads as 0, so any positive score on a first clear becomes the record.
+        highscore18 = PlayerPrefs.GetInt("Level18_score");
+    }
+
+    void OnTriggerEnter2D(Collider2D Player)
+    {
+        if (Player.CompareTag("Player"))        
+        {
+            GetComponent<Moving>().enabled = true;
+        }
+        // Uses strict greater-than, so an equal score keeps the stored record unchanged.
+        if (gm.score>highscore18)
+        {
+            highscore18 = gm.score;
+        }
+        PlayerPrefs.SetInt("Level19", 1);
+        PlayerPrefs.SetInt("Level18_score", highscore18);
+        Player.gameObject.SetActive(false);
+        // The name string must match the method wait. The coroutine runs on this trigger, so
+        // hiding the player does not stop it.
+        StartCoroutine("wait");    
+        
+    }
+
+    IEnumerator wait() {
+        yield return new WaitForSeconds(1f);
+        SceneManager.LoadScene("Main2");
+}
+}

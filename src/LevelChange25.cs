@@ -1,0 +1,40 @@
+using System.Collections;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class LevelChange25: MonoBehaviour
+{
+    private gameMaster gm;
+    public int highscore25;
+    void Start()
+    {
+        gm = GameObject.FindGameObjectWithTag("GameMaster").GetComponent<gameMaster>();
+        // A missing key reads as 0, so any positive score on a first clear becomes the record.
+        highscore25 = PlayerPrefs.GetInt("Level25_score");
+    }
+
+    void OnTriggerEnter2D(Collider2D Player)
+    {
+        if (Player.CompareTag("Player"))        
+        {
+            GetComponent<Moving>().enabled = true;
+        }
+        // Uses strict greater-than, so an equal score keeps the stored record unchanged.
+        if (gm.score>highscore25)
+        {
+            highscore25 = gm.score;
+        }
+        PlayerPrefs.SetInt("Level26", 1);
+        PlayerPrefs.SetInt("Level25_score", highscore25);
+        Player.gameObject.SetActive(false);
+        // The name string must match the method wait. The coroutine runs on this trigger, so
+        // hiding the player does not stop it.
+        StartCoroutine("wait");    
+        
+    }
+
+    IEnumerator wait() {
+        yield return new WaitForSeconds(1f);
+        SceneManager.LoadScene("Main3");
+}
+}

@@ -1,0 +1,32 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class LevelChange4 : MonoBehaviour
+{
+    gameMaster gm;
+    void Start()
+    {
+        // Throws if no GameMaster-tagged object exists.
+        gm = GameObject.FindGameObjectWithTag("GameMaster").GetComponent<gameMaster>();
+    }
+    private void OnTriggerEnter2D(Collider2D Player)
+    {
+        if (Player.CompareTag("Player"))
+        {
+            GetComponent<Moving>().enabled = true;
+        }
+        PlayerPrefs.SetInt("Level5", 1);
+        // Saved 80 and a run of 60 stores 60, since the run's score is written directly.
+        PlayerPrefs.SetInt("Level4_score", gm.score);
+        Player.gameObject.SetActive(false);
+        // Named coroutine; keep the string matching wait.
+        StartCoroutine("wait");
+    }
+    private IEnumerator wait()
+    {
+        yield return new WaitForSeconds(1f);
+        SceneManager.LoadScene("Main");
+    }
+}

@@ -1,0 +1,46 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+/// <summary>
+/// Goal trigger for level 78: keeps the best score, unlocks level 79 and returns to the Main8 menu
+/// after one second.
+/// </summary>
+public class LevelChange78 : MonoBehaviour
+{
+    gameMaster gm;
+    public int highscore78;
+    // Start is called before the first frame update
+    void Start()
+    {
+        gm = GameObject.FindGameObjectWithTag("GameMaster").GetComponent<gameMaster>();
+        // A key that was never saved reads as 0, so any positive first score counts as a new best.
+        highscore78 = PlayerPrefs.GetInt("Level78_score");
+    }
+    private void OnTriggerEnter2D(Collider2D Player)
+    {
+        if (Player.CompareTag("Player"))
+        {
+        GetComponent<Moving>().enabled = true;
+        }
+        
+        // Only a strictly higher score replaces the stored best, so a tie leaves it as it was.
+        if(gm.score > highscore78)
+        {
+        highscore78 = gm.score;
+        }
+        
+        // The unlock and the score are written even when the collider is not tagged Player.
+        PlayerPrefs.SetInt("Level79", 1);
+        PlayerPrefs.SetInt("Level78_score", highscore78);
+        Player.gameObject.SetActive(false);
+        // The coroutine is started by name, so renaming wait breaks it without a compile error.
+        StartCoroutine("wait");
+    }
+    IEnumerator wait()
+    {
+        yield return new WaitForSeconds(1f);
+        SceneManager.LoadScene("Main8");
+    }
+}

@@ -1,0 +1,46 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+/// <summary>
+/// Goal trigger for level 79: keeps the best score, unlocks level 80 and returns to the Main8 menu
+/// after one second.
+/// </summary>
+public class LevelChange79 : MonoBehaviour
+{
+    gameMaster gm;
+    public int highscore79;
+    // Start is called before the first frame update
+    void Start()
+    {
+        gm = GameObject.FindGameObjectWithTag("GameMaster").GetComponent<gameMaster>();
+        // A key that was never saved reads as 0, so any positive first score counts as a new best.
+        highscore79 = PlayerPrefs.GetInt("Level79_score");
+    }
+    private void OnTriggerEnter2D(Collider2D Player)
+    {
+        if (Player.CompareTag("Player"))
+        {
+        GetComponent<Moving>().enabled = true;
+        }
+        
+        // Only a strictly higher score replaces the stored best, so a tie leaves it as it was.
+        if(gm.score > highscore79)
+        {
+        highscore79 = gm.score;
+        }
+        
+        // The unlock and the score are written even when the collider is not tagged Player.
+        PlayerPrefs.SetInt("Level80", 1);
+        PlayerPrefs.SetInt("Level79_score", highscore79);
+        Player.gameObject.SetActive(false);
+        // The coroutine is started by name, so renaming wait breaks it without a compile error.
+        StartCoroutine("wait");
+    }
+    IEnumerator wait()
+    {
+        yield return new WaitForSeconds(1f);
+        SceneManager.LoadScene("Main8");
+    }
+}

@@ -1,0 +1,46 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+/// <summary>
+/// Goal trigger for level 91: keeps the best score, unlocks level 92 and returns to the Main10 menu
+/// after one second.
+/// </summary>
+public class LevelChange91 : MonoBehaviour
+{
+    gameMaster gm;
+    public int highscore91;
+    // Start is called before the first frame update
+    void Start()
+    {
+        gm = GameObject.FindGameObjectWithTag("GameMaster").GetComponent<gameMaster>();
+        // A key that was never saved reads as 0, so any positive first score counts as a new best.
+        highscore91 = PlayerPrefs.GetInt("Level91_score");
+    }
+    void OnTriggerEnter2D(Collider2D Player)
+    {
+        if (Player.CompareTag("Player"))
+        {
+        GetComponent<Moving>().enabled = true;
+        }
+        
+        // Only a strictly higher score replaces the stored best, so a tie leaves it as it was.
+        if(gm.score > highscore91)
+        {
+        highscore91 = gm.score;
+        }
+        
+        // The unlock and the score are written even when the collider is not tagged Player.
+        PlayerPrefs.SetInt("Level92", 1);
+        PlayerPrefs.SetInt("Level91_score", highscore91);
+        Player.gameObject.SetActive(false);
+        // The coroutine is started by name, so renaming wait breaks it without a compile error.
+        StartCoroutine("wait");
+    }
+    IEnumerator wait()
+    {
+        yield return new WaitForSeconds(1f);
+        SceneManager.LoadScene("Main10");
+    }
+}

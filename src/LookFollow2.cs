@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class LookFollow2 : MonoBehaviour
+{
+	public Transform target;
+	public float speed = 5f;
+
+	// Update is called once per frame
+	void Update () 
+	{
+		// speed is a per-frame step, because deltaTime is not used; MoveTowards never overshoots.
+		gameObject.transform.position = Vector2.MoveTowards (gameObject.transform.position, target.transform.position, speed);
+	}
+
+}

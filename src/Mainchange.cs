@@ -1,0 +1,45 @@
+using System.Collections;
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.SceneManagement;
+using UnityEngine.EventSystems;
+public class Mainchange : MonoBehaviour
+{
+    public float seconds = 1f;
+
+    public GameObject part;
+    public string where;
+
+    /// <summary>
+    /// Any entering collider is deactivated, along with part, and then where is loaded; only a
+    /// Player-tagged one turns on Moving.
+    /// </summary>
+    void OnTriggerEnter2D(Collider2D Player)
+    {
+
+        if (Player.CompareTag("Player"))
+        {
+            GetComponent<Moving>().enabled = true;
+
+
+        }
+
+
+        part.gameObject.SetActive(false);
+
+        Player.gameObject.SetActive(false);
+        // WaitForSeconds counts scaled time, so at 1.5 the default 1 second lasts about 0.67 real
+        // seconds.
+        Time.timeScale = 1.5f;
+        StartCoroutine("wait");
+
+
+
+
+    }
+    IEnumerator wait()
+    {
+        yield return new WaitForSeconds(seconds);
+        SceneManager.LoadScene(where);
+    }
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class RotateRigidbody2D : MonoBehaviour
+{
+    private Rigidbody2D theRB;
+    public float speed = 10f;
+
+    void Start()
+    {
+        theRB = GetComponent <Rigidbody2D>();
+        // This is set once at start. angularVelocity is in degrees per second, so speed 10 at a
+        // 0.02 step gives 0.2 degrees per second.
+        theRB.angularVelocity = speed * Time.fixedDeltaTime;  
+    }
+}
