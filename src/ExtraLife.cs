@@ -5,7 +5,7 @@ public class ExtraLife : MonoBehaviour
 {
 
 
-    void OnTriggerEnter(Collider other)
+    void OnTriggerEnter2D(Collider2D other)
     {
         if (other.CompareTag("Player"))
 

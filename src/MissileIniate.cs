@@ -8,8 +8,8 @@ public class MissileIniate : MonoBehaviour {
 		if (Player.CompareTag ("Player")) 
 		{
 			
-            // Turns on homingMissile1 on player contact; nothing here turns it off again.
-            gameObject.GetComponent<homingMissile1>().enabled = true;
+            // Turns on homingMissileBrackeys on player contact; nothing here turns it off again.
+            gameObject.GetComponent<homingMissileBrackeys>().enabled = true;
            
 
 		}

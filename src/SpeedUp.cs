@@ -7,11 +7,11 @@ public class SpeedUp : MonoBehaviour {
     public void Down ()
     {
         // Each call changes moveSpeed by 10, e.g. 20 becomes 10.
-        playa.GetComponent<PlayerEnergy>().moveSpeed = playa.GetComponent<PlayerEnergy>().moveSpeed - 10f;
+        playa.GetComponent<Movement1>().moveSpeed = playa.GetComponent<Movement1>().moveSpeed - 10f;
     }
     public void Up ()
     {
-        playa.GetComponent<PlayerEnergy>().moveSpeed = playa.GetComponent<PlayerEnergy>().moveSpeed + 10f;
+        playa.GetComponent<Movement1>().moveSpeed = playa.GetComponent<Movement1>().moveSpeed + 10f;
     }
 	
 }

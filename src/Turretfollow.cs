@@ -7,7 +7,7 @@ public class Turretfollow : MonoBehaviour
 
     public float range = 15f;
     private Transform target;
-    public Player targetEnemy;
+    public EntityPlayer targetEnemy;
 
     public float speed = .1f;
     public string enemyTag = "Player";
@@ -33,9 +33,9 @@ public class Turretfollow : MonoBehaviour
         if (nearestEnemy != null && shortestDistance <= range)
         {
             target = nearestEnemy.transform;
-            // The chosen object must carry a Player component, because that component's transform
-            // is the one followed.
-            targetEnemy = nearestEnemy.GetComponent<Player>();
+            // The chosen object must carry an EntityPlayer component, because that component's
+            // transform is the one followed.
+            targetEnemy = nearestEnemy.GetComponent<EntityPlayer>();
 
             // speed is a distance per frame, not per second, so higher frame rates move the object
             // faster.
