@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine: the player loop that a Unity host runs, and the few host-side calls
-// that play the engine's part here (step a frame, reset, make a prefab, set an input axis, deliver a trigger contact).
+// that play the engine's part here (step a frame, reset, make a prefab, set an input axis, deliver a trigger contact,
+// and the host's physics hook, run after each fixed step).
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -13,6 +14,7 @@ namespace UnityEngine
         internal static readonly List<Coroutine> coroutines = new List<Coroutine>();
         internal static readonly List<(Object target, double at)> destroys = new List<(Object, double)>();
         internal static int frameCount;
+        public static System.Action physics;
         static double fixedTime;
 
         public static void Reset(string sceneName)
@@ -27,6 +29,7 @@ namespace UnityEngine
             Time.timeScale = 1f;
             Time.timeNow = Time.realtimeNow = fixedTime = 0;
             AudioListener.volume = 1f;
+            physics = null;
             SceneManager.Activate(sceneName);
         }
 
@@ -60,6 +63,7 @@ namespace UnityEngine
                 Broadcast("FixedUpdate");
                 foreach (Rigidbody2D body in Live<Rigidbody2D>())
                     body.Step(Time.fixedDeltaTime);
+                physics?.Invoke();
             }
             Time.inFixedStep = false;
             Broadcast("Update");
