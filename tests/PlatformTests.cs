@@ -3,14 +3,6 @@ using Xunit;
 
 public class PlatformTests : GameTest
 {
-    static GameObject Body<T>(System.Action<T> setup = null) where T : Component, new()
-    {
-        GameObject go = Make();
-        Add<Rigidbody2D>(go);
-        Add(go, setup);
-        return On(go);
-    }
-
     [Fact]
     public void APlatformMovesThroughItsWaypointsAndStartsOver()
     {
@@ -32,7 +24,10 @@ public class PlatformTests : GameTest
     [Fact]
     public void BodiesTurnAtImpulseMarkersAndKeepUnderTheirCap()
     {
-        GameObject slider = Body<MoveRigidbody2D>(m => { m.teleportPoint = new Vector3(1, 0, 0); m.speed = 2f; });
+        GameObject slider = Make();
+        Add<Rigidbody2D>(slider);
+        Add<MoveRigidbody2D>(slider, m => { m.teleportPoint = new Vector3(1, 0, 0); m.speed = 2f; });
+        On(slider);
         GameObject pushed = Make();
         Rigidbody2D push = Add<Rigidbody2D>(pushed);
         Add<Impulse>(pushed, i => { i.rb3 = push; i.jumoForce = 100f; i.maxSpeedo = 4f; });
