@@ -108,14 +108,15 @@ public class PlatformTests : GameTest
         GameObject platform = Make();
         Rigidbody2D body = Add<Rigidbody2D>(platform);
         PlatformController controller = Add<PlatformController>(platform, p => p.velocity = new Vector2(2, 0));
-        On(platform);
-        body.velocity = Vector2.zero;
         Add<WaitToSetActive>(On(Make()), w => { w.enemie = controller; w.longus = 1f; });
 
         Run(0.9f);
+        Assert.False(platform.activeSelf);
         Assert.Equal(Vector2.zero, body.velocity);
         Run(0.2f);
+        Assert.True(platform.activeSelf);
         Assert.Equal(new Vector2(2, 0), body.velocity);
+        Assert.True(platform.transform.position.x > 0);
     }
 
     [Fact]
