@@ -19,15 +19,15 @@ public class LevelChange1 : MonoBehaviour
         {
             
             GetComponent<Moving>().enabled = true;
+
+            // Unlocks level 2 and keeps this level's best score.
+            PlayerPrefs.SetInt("Level2", 1);
+            PlayerPrefs.SetInt("Level1_score", Mathf.Max(gm.score, PlayerPrefs.GetInt("Level1_score")));
+
+            // Hides the player, ending play while the wait runs.
+            Player.gameObject.SetActive(false);
+            StartCoroutine("wait");
         }
-
-        // Runs for any collider; unlocks level 2 and stores this level's score.
-        PlayerPrefs.SetInt("Level2", 1);
-        PlayerPrefs.SetInt("Level1_score", gm.score);
-
-        // Hides whatever entered, ending play while the wait runs.
-        Player.gameObject.SetActive(false);
-        StartCoroutine("wait");
         
        
 

@@ -19,14 +19,14 @@ public class LevelChange10 : MonoBehaviour
         {
          
             GetComponent<Moving>().enabled = true;
-        }
-        // Unlocks level 11 and stores score for any collider, not only the player.
-        PlayerPrefs.SetInt("Level11", 1);
-        PlayerPrefs.SetInt("Level10_score", gm.score);
-        // Hides whatever entered before the one-second wait.
-        Player.gameObject.SetActive(false);
+            // Unlocks level 11 and keeps this level's best score.
+            PlayerPrefs.SetInt("Level11", 1);
+            PlayerPrefs.SetInt("Level10_score", Mathf.Max(gm.score, PlayerPrefs.GetInt("Level10_score")));
+            // Hides the player before the one-second wait.
+            Player.gameObject.SetActive(false);
        
-        StartCoroutine("wait");
+            StartCoroutine("wait");
+        }
        
 
     }

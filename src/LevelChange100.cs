@@ -22,17 +22,17 @@ public class LevelChange100 : MonoBehaviour
         if (Player.CompareTag("Player"))
         {
             GetComponent<Moving>().enabled = true;
-        }
 
-        // Keeps the best: e.g. stored 12, score 9 saves 12 again.
-        if (gm.score > highscore100)
-        {
-            highscore100 = gm.score;
-        }
-        PlayerPrefs.SetInt("Level100_score", highscore100);
+            // Keeps the best: e.g. stored 12, score 9 saves 12 again.
+            if (gm.score > highscore100)
+            {
+                highscore100 = gm.score;
+            }
+            PlayerPrefs.SetInt("Level100_score", highscore100);
 
-        Player.gameObject.SetActive(false);
-        StartCoroutine("wait");
+            Player.gameObject.SetActive(false);
+            StartCoroutine("wait");
+        }
         
         
     }

@@ -18,19 +18,19 @@ public class LevelChange1003 : MonoBehaviour
         if (Player.CompareTag("Player"))        
         {
             GetComponent<Moving>().enabled = true;
+            // Uses strict greater-than, so an equal score keeps the stored record unchanged.
+            if (gm.score>highscore3)
+            {
+                highscore3 = gm.score;
+            }
+            PlayerPrefs.SetInt("Level3", 1);
+            PlayerPrefs.SetInt("Level4", 1);
+            PlayerPrefs.SetInt("Level3_score", highscore3);
+            Player.gameObject.SetActive(false);
+            // The name string must match the method wait. The coroutine runs on this trigger, so
+            // hiding the player does not stop it.
+            StartCoroutine("wait");    
         }
-        // Uses strict greater-than, so an equal score keeps the stored record unchanged.
-        if (gm.score>highscore3)
-        {
-            highscore3 = gm.score;
-        }
-        PlayerPrefs.SetInt("Level3", 1);
-        PlayerPrefs.SetInt("Level4", 1);
-        PlayerPrefs.SetInt("Level3_score", highscore3);
-        Player.gameObject.SetActive(false);
-        // The name string must match the method wait. The coroutine runs on this trigger, so
-        // hiding the player does not stop it.
-        StartCoroutine("wait");    
         
     }
 

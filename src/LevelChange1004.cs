@@ -18,19 +18,19 @@ public class LevelChange1004 : MonoBehaviour
         if (Player.CompareTag("Player"))        
         {
             GetComponent<Moving>().enabled = true;
+            // Uses strict greater-than, so an equal score keeps the stored record unchanged.
+            if (gm.score>highscore4)
+            {
+                highscore4 = gm.score;
+            }
+            PlayerPrefs.SetInt("Level4", 1);
+            PlayerPrefs.SetInt("Level5", 1);
+            PlayerPrefs.SetInt("Level4_score", highscore4);
+            Player.gameObject.SetActive(false);
+            // The name string must match the method wait. The coroutine runs on this trigger, so
+            // hiding the player does not stop it.
+            StartCoroutine("wait");    
         }
-        // Uses strict greater-than, so an equal score keeps the stored record unchanged.
-        if (gm.score>highscore4)
-        {
-            highscore4 = gm.score;
-        }
-        PlayerPrefs.SetInt("Level4", 1);
-        PlayerPrefs.SetInt("Level5", 1);
-        PlayerPrefs.SetInt("Level4_score", highscore4);
-        Player.gameObject.SetActive(false);
-        // The name string must match the method wait. The coroutine runs on this trigger, so
-        // hiding the player does not stop it.
-        StartCoroutine("wait");    
         
     }
 

@@ -18,19 +18,19 @@ public class LevelChange1006: MonoBehaviour
         if (Player.CompareTag("Player"))        
         {
             GetComponent<Moving>().enabled = true;
+            // Uses strict greater-than, so an equal score keeps the stored record unchanged.
+            if (gm.score>highscore6)
+            {
+                highscore6 = gm.score;
+            }
+            PlayerPrefs.SetInt("Level6", 1);
+            PlayerPrefs.SetInt("Level7", 1);
+            PlayerPrefs.SetInt("Level6_score", highscore6);
+            Player.gameObject.SetActive(false);
+            // The name string must match the method wait. The coroutine runs on this trigger, so
+            // hiding the player does not stop it.
+            StartCoroutine("wait");    
         }
-        // Uses strict greater-than, so an equal score keeps the stored record unchanged.
-        if (gm.score>highscore6)
-        {
-            highscore6 = gm.score;
-        }
-        PlayerPrefs.SetInt("Level6", 1);
-        PlayerPrefs.SetInt("Level7", 1);
-        PlayerPrefs.SetInt("Level6_score", highscore6);
-        Player.gameObject.SetActive(false);
-        // The name string must match the method wait. The coroutine runs on this trigger, so
-        // hiding the player does not stop it.
-        StartCoroutine("wait");    
         
     }
 

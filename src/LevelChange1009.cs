@@ -18,19 +18,19 @@ public class LevelChange1009: MonoBehaviour
         if (Player.CompareTag("Player"))        
         {
             GetComponent<Moving>().enabled = true;
+            // Uses strict greater-than, so an equal score keeps the stored record unchanged.
+            if (gm.score>highscore9)
+            {
+                highscore9 = gm.score;
+            }
+            PlayerPrefs.SetInt("Level9", 1);
+            PlayerPrefs.SetInt("Level10", 1);
+            PlayerPrefs.SetInt("Level9_score", highscore9);
+            Player.gameObject.SetActive(false);
+            // The name string must match the method wait. The coroutine runs on this trigger, so
+            // hiding the player does not stop it.
+            StartCoroutine("wait");    
         }
-        // Uses strict greater-than, so an equal score keeps the stored record unchanged.
-        if (gm.score>highscore9)
-        {
-            highscore9 = gm.score;
-        }
-        PlayerPrefs.SetInt("Level9", 1);
-        PlayerPrefs.SetInt("Level10", 1);
-        PlayerPrefs.SetInt("Level9_score", highscore9);
-        Player.gameObject.SetActive(false);
-        // The name string must match the method wait. The coroutine runs on this trigger, so
-        // hiding the player does not stop it.
-        StartCoroutine("wait");    
         
     }
 

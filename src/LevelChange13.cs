@@ -19,18 +19,18 @@ public class LevelChange13 : MonoBehaviour
         if (Player.CompareTag("Player"))        
         {
             GetComponent<Moving>().enabled = true;
+            // Uses strict greater-than, so an equal score keeps the stored record unchanged.
+            if (gm.score>highscore13)
+            {
+                highscore13 = gm.score;
+            }
+            PlayerPrefs.SetInt("Level14", 1);
+            PlayerPrefs.SetInt("Level13_score", highscore13);
+            Player.gameObject.SetActive(false);
+            // The name string must match the method wait. The coroutine runs on this trigger, so
+            // hiding the player does not stop it.
+            StartCoroutine("wait");    
         }
-        // Uses strict greater-than, so an equal score keeps the stored record unchanged.
-        if (gm.score>highscore13)
-        {
-            highscore13 = gm.score;
-        }
-        PlayerPrefs.SetInt("Level14", 1);
-        PlayerPrefs.SetInt("Level13_score", highscore13);
-        Player.gameObject.SetActive(false);
-        // The name string must match the method wait. The coroutine runs on this trigger, so
-        // hiding the player does not stop it.
-        StartCoroutine("wait");    
         
     }
 

@@ -18,18 +18,18 @@ public class LevelChange15 : MonoBehaviour
         if (Player.CompareTag("Player"))        
         {
             GetComponent<Moving>().enabled = true;
+            // Uses strict greater-than, so an equal score keeps the stored record unchanged.
+            if (gm.score>highscore15)
+            {
+                highscore15 = gm.score;
+            }
+            PlayerPrefs.SetInt("Level16", 1);
+            PlayerPrefs.SetInt("Level15_score", highscore15);
+            Player.gameObject.SetActive(false);
+            // The name string must match the method wait. The coroutine runs on this trigger, so
+            // hiding the player does not stop it.
+            StartCoroutine("wait");    
         }
-        // Uses strict greater-than, so an equal score keeps the stored record unchanged.
-        if (gm.score>highscore15)
-        {
-            highscore15 = gm.score;
-        }
-        PlayerPrefs.SetInt("Level16", 1);
-        PlayerPrefs.SetInt("Level15_score", highscore15);
-        Player.gameObject.SetActive(false);
-        // The name string must match the method wait. The coroutine runs on this trigger, so
-        // hiding the player does not stop it.
-        StartCoroutine("wait");    
         
     }
 

@@ -18,18 +18,18 @@ public class LevelChange17 : MonoBehaviour
         if (Player.CompareTag("Player"))        
         {
             GetComponent<Moving>().enabled = true;
+            // Uses strict greater-than, so an equal score keeps the stored record unchanged.
+            if (gm.score>highscore17)
+            {
+                highscore17 = gm.score;
+            }
+            PlayerPrefs.SetInt("Level18", 1);
+            PlayerPrefs.SetInt("Level17_score", highscore17);
+            Player.gameObject.SetActive(false);
+            // The name string must match the method wait. The coroutine runs on this trigger, so
+            // hiding the player does not stop it.
+            StartCoroutine("wait");    
         }
-        // Uses strict greater-than, so an equal score keeps the stored record unchanged.
-        if (gm.score>highscore17)
-        {
-            highscore17 = gm.score;
-        }
-        PlayerPrefs.SetInt("Level18", 1);
-        PlayerPrefs.SetInt("Level17_score", highscore17);
-        Player.gameObject.SetActive(false);
-        // The name string must match the method wait. The coroutine runs on this trigger, so
-        // hiding the player does not stop it.
-        StartCoroutine("wait");    
         
     }
 

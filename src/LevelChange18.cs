@@ -19,18 +19,18 @@ public class LevelChange18 : MonoBehaviour
         if (Player.CompareTag("Player"))        
         {
             GetComponent<Moving>().enabled = true;
+            // Uses strict greater-than, so an equal score keeps the stored record unchanged.
+            if (gm.score>highscore18)
+            {
+                highscore18 = gm.score;
+            }
+            PlayerPrefs.SetInt("Level19", 1);
+            PlayerPrefs.SetInt("Level18_score", highscore18);
+            Player.gameObject.SetActive(false);
+            // The name string must match the method wait. The coroutine runs on this trigger, so
+            // hiding the player does not stop it.
+            StartCoroutine("wait");    
         }
-        // Uses strict greater-than, so an equal score keeps the stored record unchanged.
-        if (gm.score>highscore18)
-        {
-            highscore18 = gm.score;
-        }
-        PlayerPrefs.SetInt("Level19", 1);
-        PlayerPrefs.SetInt("Level18_score", highscore18);
-        Player.gameObject.SetActive(false);
-        // The name string must match the method wait. The coroutine runs on this trigger, so
-        // hiding the player does not stop it.
-        StartCoroutine("wait");    
         
     }
 

@@ -16,14 +16,14 @@ public class LevelChange2 : MonoBehaviour
         if (Player.CompareTag("Player"))        
         {
             GetComponent<Moving>().enabled = true;
+            PlayerPrefs.SetInt("Level3", 1);
+            // Keeps the best: a lower score writes the stored value back.
+            PlayerPrefs.SetInt("Level2_score", Mathf.Max(gm.score, PlayerPrefs.GetInt("Level2_score")));
+            Player.gameObject.SetActive(false);
+            // The name string must match the method wait. The coroutine runs on this trigger, so
+            // hiding the player does not stop it.
+            StartCoroutine("wait");    
         }
-        PlayerPrefs.SetInt("Level3", 1);
-        // Writes this run's score directly, with no comparison against the stored value.
-        PlayerPrefs.SetInt("Level2_score", gm.score);
-        Player.gameObject.SetActive(false);
-        // The name string must match the method wait. The coroutine runs on this trigger, so
-        // hiding the player does not stop it.
-        StartCoroutine("wait");    
         
     }
 

@@ -18,18 +18,18 @@ public class LevelChange25: MonoBehaviour
         if (Player.CompareTag("Player"))        
         {
             GetComponent<Moving>().enabled = true;
+            // Uses strict greater-than, so an equal score keeps the stored record unchanged.
+            if (gm.score>highscore25)
+            {
+                highscore25 = gm.score;
+            }
+            PlayerPrefs.SetInt("Level26", 1);
+            PlayerPrefs.SetInt("Level25_score", highscore25);
+            Player.gameObject.SetActive(false);
+            // The name string must match the method wait. The coroutine runs on this trigger, so
+            // hiding the player does not stop it.
+            StartCoroutine("wait");    
         }
-        // Uses strict greater-than, so an equal score keeps the stored record unchanged.
-        if (gm.score>highscore25)
-        {
-            highscore25 = gm.score;
-        }
-        PlayerPrefs.SetInt("Level26", 1);
-        PlayerPrefs.SetInt("Level25_score", highscore25);
-        Player.gameObject.SetActive(false);
-        // The name string must match the method wait. The coroutine runs on this trigger, so
-        // hiding the player does not stop it.
-        StartCoroutine("wait");    
         
     }
 

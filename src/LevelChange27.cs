@@ -19,16 +19,16 @@ public class LevelChange27 : MonoBehaviour
         if (Player.CompareTag("Player"))
         {
             GetComponent<Moving>().enabled = true;
+            // Strictly greater: saved 120 and a run of 95 writes 120 back unchanged.
+            if (gm.score > highscore27)
+            {
+                highscore27 = gm.score;
+            }
+            PlayerPrefs.SetInt("Level28", 1);
+            PlayerPrefs.SetInt("Level27_score", highscore27);
+            Player.gameObject.SetActive(false);
+            StartCoroutine("wait");
         }
-        // Strictly greater: saved 120 and a run of 95 writes 120 back unchanged.
-        if (gm.score > highscore27)
-        {
-            highscore27 = gm.score;
-        }
-        PlayerPrefs.SetInt("Level28", 1);
-        PlayerPrefs.SetInt("Level27_score", highscore27);
-        Player.gameObject.SetActive(false);
-        StartCoroutine("wait");
     }
     private IEnumerator wait()
     {

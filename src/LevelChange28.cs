@@ -18,18 +18,18 @@ public class LevelChange28 : MonoBehaviour
         if (Player.CompareTag("Player"))
         {
             GetComponent<Moving>().enabled = true;
+            // A tie leaves the saved best as it was.
+            if (gm.score > highscore28)
+            {
+                highscore28 = gm.score;
+            }
+            PlayerPrefs.SetInt("Level29", 1);
+            PlayerPrefs.SetInt("Level28_score", highscore28);
+            Player.gameObject.SetActive(false);
+            // The coroutine belongs to this trigger, so deactivating the player on the line above does
+            // not cancel the one-second wait.
+            StartCoroutine("wait");
         }
-        // A tie leaves the saved best as it was.
-        if (gm.score > highscore28)
-        {
-            highscore28 = gm.score;
-        }
-        PlayerPrefs.SetInt("Level29", 1);
-        PlayerPrefs.SetInt("Level28_score", highscore28);
-        Player.gameObject.SetActive(false);
-        // The coroutine belongs to this trigger, so deactivating the player on the line above does
-        // not cancel the one-second wait.
-        StartCoroutine("wait");
     }
     private IEnumerator wait()
     {

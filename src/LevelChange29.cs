@@ -18,17 +18,17 @@ public class LevelChange29 : MonoBehaviour
         if (Player.CompareTag("Player"))
         {
             GetComponent<Moving>().enabled = true;
+            // Example: saved 40 and a run of 55 stores 55; a run of 30 stores 40.
+            if (gm.score > highscore29)
+            {
+                highscore29 = gm.score;
+            }
+            PlayerPrefs.SetInt("Level30", 1);
+            PlayerPrefs.SetInt("Level29_score", highscore29);
+            Player.gameObject.SetActive(false);
+            // Started by name, so renaming wait breaks this call without a compile error.
+            StartCoroutine("wait");
         }
-        // Example: saved 40 and a run of 55 stores 55; a run of 30 stores 40.
-        if (gm.score > highscore29)
-        {
-            highscore29 = gm.score;
-        }
-        PlayerPrefs.SetInt("Level30", 1);
-        PlayerPrefs.SetInt("Level29_score", highscore29);
-        Player.gameObject.SetActive(false);
-        // Started by name, so renaming wait breaks this call without a compile error.
-        StartCoroutine("wait");
     }
     private IEnumerator wait()
     {

@@ -15,13 +15,12 @@ public class LevelChange3 : MonoBehaviour
         if (Player.CompareTag("Player"))
         {
             GetComponent<Moving>().enabled = true;
+            PlayerPrefs.SetInt("Level4", 1);
+            // Keeps the best: a lower score writes the stored value back.
+            PlayerPrefs.SetInt("Level3_score", Mathf.Max(gm.score, PlayerPrefs.GetInt("Level3_score")));
+            Player.gameObject.SetActive(false);
+            StartCoroutine("wait");
         }
-        PlayerPrefs.SetInt("Level4", 1);
-        // Stores this run's score as is, replacing any earlier value, even a higher one; no
-        // best-score comparison here.
-        PlayerPrefs.SetInt("Level3_score", gm.score);
-        Player.gameObject.SetActive(false);
-        StartCoroutine("wait");
     }
     private IEnumerator wait()
     {

@@ -18,16 +18,16 @@ public class LevelChange30 : MonoBehaviour
         if (Player.CompareTag("Player"))
         {
             GetComponent<Moving>().enabled = true;
+            // A missing saved score reads as 0; an equal score leaves the saved best as it was.
+            if (gm.score > highscore30)
+            {
+                highscore30 = gm.score;
+            }
+            PlayerPrefs.SetInt("Level31", 1);
+            PlayerPrefs.SetInt("Level30_score", highscore30);
+            Player.gameObject.SetActive(false);
+            StartCoroutine("wait");
         }
-        // A missing saved score reads as 0; an equal score leaves the saved best as it was.
-        if (gm.score > highscore30)
-        {
-            highscore30 = gm.score;
-        }
-        PlayerPrefs.SetInt("Level31", 1);
-        PlayerPrefs.SetInt("Level30_score", highscore30);
-        Player.gameObject.SetActive(false);
-        StartCoroutine("wait");
     }
     private IEnumerator wait()
     {

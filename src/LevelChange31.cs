@@ -20,15 +20,15 @@ public class LevelChange31 : MonoBehaviour
         if (Player.CompareTag("Player"))
         {
             GetComponent<Moving>().enabled = true;
+            if (gm.score > highscore31)
+            {
+                highscore31 = gm.score;
+            }
+            PlayerPrefs.SetInt("Level32", 1);
+            PlayerPrefs.SetInt("Level31_score", highscore31);
+            Player.gameObject.SetActive(false);
+            StartCoroutine("wait");
         }
-        if (gm.score > highscore31)
-        {
-            highscore31 = gm.score;
-        }
-        PlayerPrefs.SetInt("Level32", 1);
-        PlayerPrefs.SetInt("Level31_score", highscore31);
-        Player.gameObject.SetActive(false);
-        StartCoroutine("wait");
     }
     private IEnumerator wait()
     {

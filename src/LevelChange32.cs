@@ -17,19 +17,18 @@ public class LevelChange32 : MonoBehaviour
     {
         if (Player.CompareTag("Player"))
         {
-            // Requires a Moving component on this object. The save, hide and scene load below run
-            // whatever the collider's tag.
+            // Requires a Moving component on this object.
             GetComponent<Moving>().enabled = true;
+            // Ties keep the old best.
+            if (gm.score > highscore32)
+            {
+                highscore32 = gm.score;
+            }
+            PlayerPrefs.SetInt("Level33", 1);
+            PlayerPrefs.SetInt("Level32_score", highscore32);
+            Player.gameObject.SetActive(false);
+            StartCoroutine("wait");
         }
-        // Ties keep the old best.
-        if (gm.score > highscore32)
-        {
-            highscore32 = gm.score;
-        }
-        PlayerPrefs.SetInt("Level33", 1);
-        PlayerPrefs.SetInt("Level32_score", highscore32);
-        Player.gameObject.SetActive(false);
-        StartCoroutine("wait");
     }
     private IEnumerator wait()
     {

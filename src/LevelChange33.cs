@@ -22,16 +22,16 @@ public class LevelChange33 : MonoBehaviour
         if (Player.CompareTag("Player"))
         {
             GetComponent<Moving>().enabled = true;
+            // Saved 200 and a run of 210 saves 210.
+            if (gm.score > highscore33)
+            {
+                highscore33 = gm.score;
+            }
+            PlayerPrefs.SetInt("Level34", 1);
+            PlayerPrefs.SetInt("Level33_score", highscore33);
+            Player.gameObject.SetActive(false);
+            StartCoroutine("wait");
         }
-        // Saved 200 and a run of 210 saves 210.
-        if (gm.score > highscore33)
-        {
-            highscore33 = gm.score;
-        }
-        PlayerPrefs.SetInt("Level34", 1);
-        PlayerPrefs.SetInt("Level33_score", highscore33);
-        Player.gameObject.SetActive(false);
-        StartCoroutine("wait");
     }
     private IEnumerator wait()
     {

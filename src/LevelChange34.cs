@@ -18,18 +18,18 @@ public class LevelChange34 : MonoBehaviour
         if (Player.CompareTag("Player"))
         {
             GetComponent<Moving>().enabled = true;
+            // A missing key reads as 0; ties keep the saved best.
+            if (gm.score > highscore34)
+            {
+                highscore34 = gm.score;
+            }
+            PlayerPrefs.SetInt("Level35", 1);
+            PlayerPrefs.SetInt("Level34_score", highscore34);
+            // A deactivated player's collider raises no further trigger entries during the one-second
+            // wait.
+            Player.gameObject.SetActive(false);
+            StartCoroutine("wait");
         }
-        // A missing key reads as 0; ties keep the saved best.
-        if (gm.score > highscore34)
-        {
-            highscore34 = gm.score;
-        }
-        PlayerPrefs.SetInt("Level35", 1);
-        PlayerPrefs.SetInt("Level34_score", highscore34);
-        // A deactivated player's collider raises no further trigger entries during the one-second
-        // wait.
-        Player.gameObject.SetActive(false);
-        StartCoroutine("wait");
     }
     private IEnumerator wait()
     {

@@ -19,16 +19,16 @@ public class LevelChange35 : MonoBehaviour
         {
             // Throws for a Player-tagged collider if this object has no Moving component.
             GetComponent<Moving>().enabled = true;
+            if (gm.score > highscore35)
+            {
+                highscore35 = gm.score;
+            }
+            PlayerPrefs.SetInt("Level36", 1);
+            PlayerPrefs.SetInt("Level35_score", highscore35);
+            Player.gameObject.SetActive(false);
+            // The string must match the wait method, since StartCoroutine finds it by name.
+            StartCoroutine("wait");
         }
-        if (gm.score > highscore35)
-        {
-            highscore35 = gm.score;
-        }
-        PlayerPrefs.SetInt("Level36", 1);
-        PlayerPrefs.SetInt("Level35_score", highscore35);
-        Player.gameObject.SetActive(false);
-        // The string must match the wait method, since StartCoroutine finds it by name.
-        StartCoroutine("wait");
     }
     private IEnumerator wait()
     {

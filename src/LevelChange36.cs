@@ -18,16 +18,16 @@ public class LevelChange36 : MonoBehaviour
         if (Player.CompareTag("Player"))
         {
             GetComponent<Moving>().enabled = true;
+            if (gm.score > highscore36)
+            {
+                highscore36 = gm.score;
+            }
+            PlayerPrefs.SetInt("Level37", 1);
+            PlayerPrefs.SetInt("Level36_score", highscore36);
+            Player.gameObject.SetActive(false);
+            // Runs on this trigger, which stays active, so the scene still loads one second later.
+            StartCoroutine("wait");
         }
-        if (gm.score > highscore36)
-        {
-            highscore36 = gm.score;
-        }
-        PlayerPrefs.SetInt("Level37", 1);
-        PlayerPrefs.SetInt("Level36_score", highscore36);
-        Player.gameObject.SetActive(false);
-        // Runs on this trigger, which stays active, so the scene still loads one second later.
-        StartCoroutine("wait");
     }
     private IEnumerator wait()
     {

@@ -18,17 +18,17 @@ public class LevelChange37 : MonoBehaviour
         if (Player.CompareTag("Player"))
         {
             GetComponent<Moving>().enabled = true;
+            // Example: saved 75 and a run of 60 writes 75 back.
+            if (gm.score > highscore37)
+            {
+                highscore37 = gm.score;
+            }
+            // Level 38's unlock flag is set to 1 on every exit, repeated clears included.
+            PlayerPrefs.SetInt("Level38", 1);
+            PlayerPrefs.SetInt("Level37_score", highscore37);
+            Player.gameObject.SetActive(false);
+            StartCoroutine("wait");
         }
-        // Example: saved 75 and a run of 60 writes 75 back.
-        if (gm.score > highscore37)
-        {
-            highscore37 = gm.score;
-        }
-        // Level 38's unlock flag is set to 1 on every exit, repeated clears included.
-        PlayerPrefs.SetInt("Level38", 1);
-        PlayerPrefs.SetInt("Level37_score", highscore37);
-        Player.gameObject.SetActive(false);
-        StartCoroutine("wait");
     }
     private IEnumerator wait()
     {

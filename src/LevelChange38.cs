@@ -17,18 +17,18 @@ public class LevelChange38 : MonoBehaviour
         if (Player.CompareTag("Player"))
         {
             GetComponent<Moving>().enabled = true;
+            // A tie leaves the best unchanged.
+            if (gm.score > highscore38)
+            {
+                highscore38 = gm.score;
+            }
+            // Unlock and score are written at once, before the one-second delay, not after the scene
+            // loads.
+            PlayerPrefs.SetInt("Level39", 1);
+            PlayerPrefs.SetInt("Level38_score", highscore38);
+            Player.gameObject.SetActive(false);
+            StartCoroutine("wait");
         }
-        // A tie leaves the best unchanged.
-        if (gm.score > highscore38)
-        {
-            highscore38 = gm.score;
-        }
-        // Unlock and score are written at once, before the one-second delay, not after the scene
-        // loads.
-        PlayerPrefs.SetInt("Level39", 1);
-        PlayerPrefs.SetInt("Level38_score", highscore38);
-        Player.gameObject.SetActive(false);
-        StartCoroutine("wait");
     }
     private IEnumerator wait()
     {

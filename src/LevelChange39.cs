@@ -17,17 +17,17 @@ public class LevelChange39 : MonoBehaviour
         if (Player.CompareTag("Player"))
         {
             GetComponent<Moving>().enabled = true;
+            // An unsaved best reads as 0; only a strictly higher run replaces it.
+            if (gm.score > highscore39)
+            {
+                highscore39 = gm.score;
+            }
+            // Unlocks level 40, whose exit loads Loppu4.
+            PlayerPrefs.SetInt("Level40", 1);
+            PlayerPrefs.SetInt("Level39_score", highscore39);
+            Player.gameObject.SetActive(false);
+            StartCoroutine("wait");
         }
-        // An unsaved best reads as 0; only a strictly higher run replaces it.
-        if (gm.score > highscore39)
-        {
-            highscore39 = gm.score;
-        }
-        // Unlocks level 40, whose exit loads Loppu4.
-        PlayerPrefs.SetInt("Level40", 1);
-        PlayerPrefs.SetInt("Level39_score", highscore39);
-        Player.gameObject.SetActive(false);
-        StartCoroutine("wait");
     }
     private IEnumerator wait()
     {

@@ -16,13 +16,13 @@ public class LevelChange4 : MonoBehaviour
         if (Player.CompareTag("Player"))
         {
             GetComponent<Moving>().enabled = true;
+            PlayerPrefs.SetInt("Level5", 1);
+            // Saved 80 and a run of 60 writes 80 back.
+            PlayerPrefs.SetInt("Level4_score", Mathf.Max(gm.score, PlayerPrefs.GetInt("Level4_score")));
+            Player.gameObject.SetActive(false);
+            // Named coroutine; keep the string matching wait.
+            StartCoroutine("wait");
         }
-        PlayerPrefs.SetInt("Level5", 1);
-        // Saved 80 and a run of 60 stores 60, since the run's score is written directly.
-        PlayerPrefs.SetInt("Level4_score", gm.score);
-        Player.gameObject.SetActive(false);
-        // Named coroutine; keep the string matching wait.
-        StartCoroutine("wait");
     }
     private IEnumerator wait()
     {

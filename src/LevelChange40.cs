@@ -20,16 +20,16 @@ public class LevelChange40 : MonoBehaviour
         if (Player.CompareTag("Player"))
         {
             GetComponent<Moving>().enabled = true;
+            // Saved 90 and a run of 90 keeps 90.
+            if (gm.score > highscore40)
+            {
+                highscore40 = gm.score;
+            }
+            PlayerPrefs.SetInt("Level41", 1);
+            PlayerPrefs.SetInt("Level40_score", highscore40);
+            Player.gameObject.SetActive(false);
+            StartCoroutine("wait");
         }
-        // Saved 90 and a run of 90 keeps 90.
-        if (gm.score > highscore40)
-        {
-            highscore40 = gm.score;
-        }
-        PlayerPrefs.SetInt("Level41", 1);
-        PlayerPrefs.SetInt("Level40_score", highscore40);
-        Player.gameObject.SetActive(false);
-        StartCoroutine("wait");
     }
     private IEnumerator wait()
     {

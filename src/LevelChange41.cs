@@ -19,15 +19,15 @@ public class LevelChange41 : MonoBehaviour
         if (Player.CompareTag("Player"))
         {
             GetComponent<Moving>().enabled = true;
+            if (gm.score > highscore41)
+            {
+                highscore41 = gm.score;
+            }
+            PlayerPrefs.SetInt("Level42", 1);
+            PlayerPrefs.SetInt("Level41_score", highscore41);
+            Player.gameObject.SetActive(false);
+            StartCoroutine("wait");
         }
-        if (gm.score > highscore41)
-        {
-            highscore41 = gm.score;
-        }
-        PlayerPrefs.SetInt("Level42", 1);
-        PlayerPrefs.SetInt("Level41_score", highscore41);
-        Player.gameObject.SetActive(false);
-        StartCoroutine("wait");
     }
     private IEnumerator wait()
     {

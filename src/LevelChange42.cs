@@ -18,17 +18,17 @@ public class LevelChange42 : MonoBehaviour
         if (Player.CompareTag("Player"))
         {
             GetComponent<Moving>().enabled = true;
+            // Saved 300 and a run of 310 stores 310.
+            if (gm.score > highscore42)
+            {
+                highscore42 = gm.score;
+            }
+            PlayerPrefs.SetInt("Level43", 1);
+            PlayerPrefs.SetInt("Level42_score", highscore42);
+            Player.gameObject.SetActive(false);
+            // The coroutine runs on this trigger, so hiding the player does not stop the scene load.
+            StartCoroutine("wait");
         }
-        // Saved 300 and a run of 310 stores 310.
-        if (gm.score > highscore42)
-        {
-            highscore42 = gm.score;
-        }
-        PlayerPrefs.SetInt("Level43", 1);
-        PlayerPrefs.SetInt("Level42_score", highscore42);
-        Player.gameObject.SetActive(false);
-        // The coroutine runs on this trigger, so hiding the player does not stop the scene load.
-        StartCoroutine("wait");
     }
     private IEnumerator wait()
     {

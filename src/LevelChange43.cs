@@ -17,17 +17,17 @@ public class LevelChange43 : MonoBehaviour
         if (Player.CompareTag("Player"))
         {
             GetComponent<Moving>().enabled = true;
+            // Lower and tied runs write the same saved best back; only a higher run changes it.
+            if (gm.score > highscore43)
+            {
+                highscore43 = gm.score;
+            }
+            // Sets the unlock flag to 1 on every exit, replays included.
+            PlayerPrefs.SetInt("Level44", 1);
+            PlayerPrefs.SetInt("Level43_score", highscore43);
+            Player.gameObject.SetActive(false);
+            StartCoroutine("wait");
         }
-        // Lower and tied runs write the same saved best back; only a higher run changes it.
-        if (gm.score > highscore43)
-        {
-            highscore43 = gm.score;
-        }
-        // Sets the unlock flag to 1 on every exit, replays included.
-        PlayerPrefs.SetInt("Level44", 1);
-        PlayerPrefs.SetInt("Level43_score", highscore43);
-        Player.gameObject.SetActive(false);
-        StartCoroutine("wait");
     }
     private IEnumerator wait()
     {

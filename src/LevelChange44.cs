@@ -18,16 +18,16 @@ public class LevelChange44 : MonoBehaviour
         {
             // Needs Moving on this object; only Player-tagged colliders reach this line.
             GetComponent<Moving>().enabled = true;
+            if (gm.score > highscore44)
+            {
+                highscore44 = gm.score;
+            }
+            PlayerPrefs.SetInt("Level45", 1);
+            // Saved now, before the one-second delay, not after the scene loads.
+            PlayerPrefs.SetInt("Level44_score", highscore44);
+            Player.gameObject.SetActive(false);
+            StartCoroutine("wait");
         }
-        if (gm.score > highscore44)
-        {
-            highscore44 = gm.score;
-        }
-        PlayerPrefs.SetInt("Level45", 1);
-        // Saved now, before the one-second delay, not after the scene loads.
-        PlayerPrefs.SetInt("Level44_score", highscore44);
-        Player.gameObject.SetActive(false);
-        StartCoroutine("wait");
     }
     private IEnumerator wait()
     {

@@ -18,17 +18,17 @@ public class LevelChange45 : MonoBehaviour
         if (Player.CompareTag("Player"))
         {
             GetComponent<Moving>().enabled = true;
+            // Saved 50 and a run of 49 writes 50 back.
+            if (gm.score > highscore45)
+            {
+                highscore45 = gm.score;
+            }
+            PlayerPrefs.SetInt("Level46", 1);
+            PlayerPrefs.SetInt("Level45_score", highscore45);
+            Player.gameObject.SetActive(false);
+            // The string name must stay in step with the wait method.
+            StartCoroutine("wait");
         }
-        // Saved 50 and a run of 49 writes 50 back.
-        if (gm.score > highscore45)
-        {
-            highscore45 = gm.score;
-        }
-        PlayerPrefs.SetInt("Level46", 1);
-        PlayerPrefs.SetInt("Level45_score", highscore45);
-        Player.gameObject.SetActive(false);
-        // The string name must stay in step with the wait method.
-        StartCoroutine("wait");
     }
     private IEnumerator wait()
     {

@@ -18,17 +18,17 @@ public class LevelChange46 : MonoBehaviour
         if (Player.CompareTag("Player"))
         {
             GetComponent<Moving>().enabled = true;
+            // Strictly greater, so a tie keeps the old best.
+            if (gm.score > highscore46)
+            {
+                highscore46 = gm.score;
+            }
+            PlayerPrefs.SetInt("Level47", 1);
+            PlayerPrefs.SetInt("Level46_score", highscore46);
+            // Hiding the player disables its collider, so it raises no further trigger events here.
+            Player.gameObject.SetActive(false);
+            StartCoroutine("wait");
         }
-        // Strictly greater, so a tie keeps the old best.
-        if (gm.score > highscore46)
-        {
-            highscore46 = gm.score;
-        }
-        PlayerPrefs.SetInt("Level47", 1);
-        PlayerPrefs.SetInt("Level46_score", highscore46);
-        // Hiding the player disables its collider, so it raises no further trigger events here.
-        Player.gameObject.SetActive(false);
-        StartCoroutine("wait");
     }
     private IEnumerator wait()
     {

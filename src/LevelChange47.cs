@@ -16,19 +16,17 @@ public class LevelChange47 : MonoBehaviour
     {
         if (Player.CompareTag("Player"))
         {
-            // Only this step depends on the tag; the save, hide and load below run for any
-            // collider.
             GetComponent<Moving>().enabled = true;
+            // Saved 0 and a run of 15 stores 15.
+            if (gm.score > highscore47)
+            {
+                highscore47 = gm.score;
+            }
+            PlayerPrefs.SetInt("Level48", 1);
+            PlayerPrefs.SetInt("Level47_score", highscore47);
+            Player.gameObject.SetActive(false);
+            StartCoroutine("wait");
         }
-        // Saved 0 and a run of 15 stores 15.
-        if (gm.score > highscore47)
-        {
-            highscore47 = gm.score;
-        }
-        PlayerPrefs.SetInt("Level48", 1);
-        PlayerPrefs.SetInt("Level47_score", highscore47);
-        Player.gameObject.SetActive(false);
-        StartCoroutine("wait");
     }
     private IEnumerator wait()
     {

@@ -18,17 +18,17 @@ public class LevelChange48 : MonoBehaviour
         if (Player.CompareTag("Player"))
         {
             GetComponent<Moving>().enabled = true;
+            // A missing key reads as 0; an equal run keeps the saved best.
+            if (gm.score > highscore48)
+            {
+                highscore48 = gm.score;
+            }
+            PlayerPrefs.SetInt("Level49", 1);
+            PlayerPrefs.SetInt("Level48_score", highscore48);
+            // The player is deactivated, not destroyed, until LoadScene replaces the current scene.
+            Player.gameObject.SetActive(false);
+            StartCoroutine("wait");
         }
-        // A missing key reads as 0; an equal run keeps the saved best.
-        if (gm.score > highscore48)
-        {
-            highscore48 = gm.score;
-        }
-        PlayerPrefs.SetInt("Level49", 1);
-        PlayerPrefs.SetInt("Level48_score", highscore48);
-        // The player is deactivated, not destroyed, until LoadScene replaces the current scene.
-        Player.gameObject.SetActive(false);
-        StartCoroutine("wait");
     }
     private IEnumerator wait()
     {

@@ -18,17 +18,17 @@ public class LevelChange49 : MonoBehaviour
         if (Player.CompareTag("Player"))
         {
             GetComponent<Moving>().enabled = true;
+            // Saved 140 and a run of 160 saves 160; a run of 100 saves 140.
+            if (gm.score > highscore49)
+            {
+                highscore49 = gm.score;
+            }
+            // Unlocks level 50, whose exit loads Loppu5.
+            PlayerPrefs.SetInt("Level50", 1);
+            PlayerPrefs.SetInt("Level49_score", highscore49);
+            Player.gameObject.SetActive(false);
+            StartCoroutine("wait");
         }
-        // Saved 140 and a run of 160 saves 160; a run of 100 saves 140.
-        if (gm.score > highscore49)
-        {
-            highscore49 = gm.score;
-        }
-        // Unlocks level 50, whose exit loads Loppu5.
-        PlayerPrefs.SetInt("Level50", 1);
-        PlayerPrefs.SetInt("Level49_score", highscore49);
-        Player.gameObject.SetActive(false);
-        StartCoroutine("wait");
     }
     private IEnumerator wait()
     {

@@ -15,13 +15,12 @@ public class LevelChange5 : MonoBehaviour
         if (Player.CompareTag("Player"))
         {
             GetComponent<Moving>().enabled = true;
+            PlayerPrefs.SetInt("Level6", 1);
+            // Keeps the best: a lower score writes the saved one back.
+            PlayerPrefs.SetInt("Level5_score", Mathf.Max(gm.score, PlayerPrefs.GetInt("Level5_score")));
+            Player.gameObject.SetActive(false);
+            StartCoroutine("wait");
         }
-        PlayerPrefs.SetInt("Level6", 1);
-        // Written directly, with no comparison: the latest run's score always replaces the saved
-        // one.
-        PlayerPrefs.SetInt("Level5_score", gm.score);
-        Player.gameObject.SetActive(false);
-        StartCoroutine("wait");
     }
     private IEnumerator wait()
     {

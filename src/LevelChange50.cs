@@ -18,16 +18,16 @@ public class LevelChange50 : MonoBehaviour
         if (Player.CompareTag("Player"))
         {
             GetComponent<Moving>().enabled = true;
+            // A missing key reads as 0; ties keep the saved best.
+            if (gm.score > highscore50)
+            {
+                highscore50 = gm.score;
+            }
+            PlayerPrefs.SetInt("Level51", 1);
+            PlayerPrefs.SetInt("Level50_score", highscore50);
+            Player.gameObject.SetActive(false);
+            StartCoroutine("wait");
         }
-        // A missing key reads as 0; ties keep the saved best.
-        if (gm.score > highscore50)
-        {
-            highscore50 = gm.score;
-        }
-        PlayerPrefs.SetInt("Level51", 1);
-        PlayerPrefs.SetInt("Level50_score", highscore50);
-        Player.gameObject.SetActive(false);
-        StartCoroutine("wait");
     }
     private IEnumerator wait()
     {

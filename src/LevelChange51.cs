@@ -17,17 +17,17 @@ public class LevelChange51 : MonoBehaviour
         if (Player.CompareTag("Player"))
         {
             GetComponent<Moving>().enabled = true;
+            // Saved 60 and a run of 61 stores 61.
+            if (gm.score > highscore51)
+            {
+                highscore51 = gm.score;
+            }
+            PlayerPrefs.SetInt("Level52", 1);
+            PlayerPrefs.SetInt("Level51_score", highscore51);
+            // This trigger stays active, so its coroutine survives hiding the player.
+            Player.gameObject.SetActive(false);
+            StartCoroutine("wait");
         }
-        // Saved 60 and a run of 61 stores 61.
-        if (gm.score > highscore51)
-        {
-            highscore51 = gm.score;
-        }
-        PlayerPrefs.SetInt("Level52", 1);
-        PlayerPrefs.SetInt("Level51_score", highscore51);
-        // This trigger stays active, so its coroutine survives hiding the player.
-        Player.gameObject.SetActive(false);
-        StartCoroutine("wait");
     }
     private IEnumerator wait()
     {

@@ -22,7 +22,6 @@ public class LevelChange80 : MonoBehaviour
         if (Player.CompareTag("Player"))
         {
         GetComponent<Moving>().enabled = true;
-        }
         
         // Only a strictly higher score replaces the stored best, so a tie leaves it as it was.
         if(gm.score > highscore80)
@@ -36,6 +35,7 @@ public class LevelChange80 : MonoBehaviour
         Player.gameObject.SetActive(false);
         // The coroutine is started by name, so renaming wait breaks it without a compile error.
         StartCoroutine("wait");
+        }
     }
     IEnumerator wait()
     {

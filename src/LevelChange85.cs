@@ -23,7 +23,6 @@ public class LevelChange85 : MonoBehaviour
         if (Player.CompareTag("Player"))
         {
         GetComponent<Moving>().enabled = true;
-        }
         
         // Only a strictly higher score replaces the stored best, so a tie leaves it as it was.
         if(gm.score > highscore85)
@@ -31,12 +30,12 @@ public class LevelChange85 : MonoBehaviour
         highscore85 = gm.score;
         }
         
-        // The unlock and the score are written even when the collider is not tagged Player.
         PlayerPrefs.SetInt("Level86", 1);
         PlayerPrefs.SetInt("Level85_score", highscore85);
         Player.gameObject.SetActive(false);
         // The coroutine is started by name, so renaming wait breaks it without a compile error.
         StartCoroutine("wait");
+        }
     }
     IEnumerator wait()
     {

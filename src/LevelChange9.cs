@@ -18,14 +18,12 @@ void Start()
         if (Player.CompareTag("Player"))
         {
         GetComponent<Moving>().enabled = true;
-        }
-		// This runs even when the collider is not tagged Player.
 		PlayerPrefs.SetInt("Level10", 1);
-		// The current score is stored as it is, so a lower score replaces a higher one saved
-		// earlier.
-		PlayerPrefs.SetInt("Level9_score", gm.score);
+		// A lower score writes the best saved earlier back.
+		PlayerPrefs.SetInt("Level9_score", Mathf.Max(gm.score, PlayerPrefs.GetInt("Level9_score")));
 		Player.gameObject.SetActive(false);
 		StartCoroutine("wait");
+        }
 	}
     IEnumerator wait()
 	{

@@ -23,7 +23,6 @@ public class LevelChange90 : MonoBehaviour
         if (Player.CompareTag("Player"))
         {
         GetComponent<Moving>().enabled = true;
-        }
         
         // Only a strictly higher score replaces the stored best, so a tie leaves it as it was.
         if(gm.score > highscore90)
@@ -37,6 +36,7 @@ public class LevelChange90 : MonoBehaviour
         Player.gameObject.SetActive(false);
         // The coroutine is started by name, so renaming wait breaks it without a compile error.
         StartCoroutine("wait");
+        }
     }
     IEnumerator wait()
 	{

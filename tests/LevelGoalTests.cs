@@ -1,3 +1,7 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
 
@@ -35,37 +39,32 @@ public class LevelGoalTests : GameTest
         Assert.Equal("Main", SceneName);
     }
 
-    [Fact]
-    public void FromLevelElevenALowerScoreKeepsTheSavedBest()
+    public static TheoryData<Type> Goals =>
+        new TheoryData<Type>(typeof(gameMaster).Assembly.GetTypes().Where(t => Regex.IsMatch(t.Name, @"^LevelChange\d+$")));
+
+    [Theory]
+    [MemberData(nameof(Goals))]
+    public void OnlyThePlayerClearsAGoalAndALowerScoreKeepsTheSavedBest(Type type)
     {
-        PlayerPrefs.SetInt("Level11_score", 7);
+        int level = int.Parse(type.Name.Substring("LevelChange".Length)) % 1000;
+        PlayerPrefs.SetInt($"Level{level}_score", 7);
         Master(4);
-        GameObject goal = Goal<LevelChange11>();
-        GameObject player = On(Make("Player"));
-        Run(0.1f);
-
-        Touch(goal, player);
-
-        Assert.Equal(7, PlayerPrefs.GetInt("Level11_score"));
-        Assert.Equal(1, PlayerPrefs.GetInt("Level12"));
-    }
-
-    [Fact]
-    public void TheWorldsLastEarlyLevelSavesAnyScoreForAnyContactAndLoadsTheEnding()
-    {
-        PlayerPrefs.SetInt("Level10_score", 9);
-        Master(4);
-        GameObject goal = Goal<LevelChange10>();
-        GameObject rock = On(Make("others"));
+        GameObject goal = (GameObject)typeof(LevelGoalTests).GetMethod(nameof(Goal), BindingFlags.NonPublic | BindingFlags.Static)
+            .MakeGenericMethod(type).Invoke(null, null);
+        GameObject rock = On(Make("others")), player = On(Make("Player"));
         Run(0.1f);
 
         Touch(goal, rock);
-
-        Assert.Equal(4, PlayerPrefs.GetInt("Level10_score"));
-        Assert.Equal(1, PlayerPrefs.GetInt("Level11"));
-        Assert.False(rock.activeSelf);
-        Assert.False(goal.GetComponent<Moving>().enabled);
         Run(1.1f);
-        Assert.Equal("Loppu1", SceneName);
+        Assert.True(rock.activeSelf);
+        Assert.Equal(0, PlayerPrefs.GetInt($"Level{level + 1}"));
+        Assert.Equal("Level1", SceneName);
+
+        Touch(goal, player);
+        Assert.Equal(7, PlayerPrefs.GetInt($"Level{level}_score"));
+        Assert.False(player.activeSelf);
+        Assert.True(goal.GetComponent<Moving>().enabled);
+        Run(1.1f);
+        Assert.NotEqual("Level1", SceneName);
     }
 }
