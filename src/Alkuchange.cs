@@ -19,10 +19,10 @@ public class Alkuchange : MonoBehaviour
         if (Player.tag == "Player")
         {
             Player.gameObject.SetActive(false);
-        }
 
-        Time.timeScale = .2f;
-        StartCoroutine("wait");
+            Time.timeScale = .2f;
+            StartCoroutine("wait");
+        }
     }
 
     IEnumerator wait()
@@ -30,5 +30,6 @@ public class Alkuchange : MonoBehaviour
         // 0.1 scaled seconds at 0.2 timeScale is about half a real second.
         yield return new WaitForSeconds(.1f);
         SceneManager.LoadScene("Alku 1");
+        Time.timeScale = 1f;
     }
 }

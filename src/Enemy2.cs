@@ -4,7 +4,7 @@ public class Enemy2 : MonoBehaviour {
 
 
     /// <summary>
-    /// Static, shared by every Enemy2 and kept across scene reloads.
+    /// Static, shared by every Enemy2; set back to 3 when an Enemy2 starts, so a reload starts afresh.
     /// </summary>
     public static float speed = 3f;
     Rigidbody2D rbEnemy;
@@ -12,6 +12,7 @@ public class Enemy2 : MonoBehaviour {
     private void Start()
     {
         rbEnemy = GetComponent<Rigidbody2D>();
+        speed = 3f;
     }
 
     private void Update()

@@ -3,7 +3,7 @@ using UnityEngine;
 public class Enemy3 : MonoBehaviour {
 
     /// <summary>
-    /// Static, shared by every Enemy3 and kept across scene reloads.
+    /// Static, shared by every Enemy3; set back to 3 when an Enemy3 starts, so a reload starts afresh.
     /// </summary>
     public static float speed = 3f;
     Rigidbody2D rbEnemy3;
@@ -11,6 +11,7 @@ public class Enemy3 : MonoBehaviour {
     private void Start()
     {
         rbEnemy3 = GetComponent<Rigidbody2D>();
+        speed = 3f;
     }
 
     private void Update()

@@ -12,13 +12,12 @@ public class ImpulseRotator : MonoBehaviour {
 
 		if(canJump)
 		{
-			// Multiplying by Time.deltaTime scales speed down: 10 at 0.02 gives 0.2 degrees per
-			// second.
-			rb3.angularVelocity = speed * Time.deltaTime;
+			// angularVelocity is in degrees per second, like speed.
+			rb3.angularVelocity = speed;
 		}
 		else
 		{
-			rb3.angularVelocity = -speed * Time.deltaTime;
+			rb3.angularVelocity = -speed;
 		}
 
 	}

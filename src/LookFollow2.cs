@@ -8,8 +8,8 @@ public class LookFollow2 : MonoBehaviour
 	// Update is called once per frame
 	void Update () 
 	{
-		// speed is a per-frame step, because deltaTime is not used; MoveTowards never overshoots.
-		gameObject.transform.position = Vector2.MoveTowards (gameObject.transform.position, target.transform.position, speed);
+		// speed is in units per second; MoveTowards never overshoots.
+		gameObject.transform.position = Vector2.MoveTowards (gameObject.transform.position, target.transform.position, speed * Time.deltaTime);
 	}
 
 }

@@ -15,13 +15,12 @@ public class MainMenutrigger : MonoBehaviour
         {
             GetComponent<Moving>().enabled = true;
 
+            // At timeScale 0.1, the 0.4 second wait lasts about four real seconds.
+            Time.timeScale = 0.1f;
+
+            Player.gameObject.SetActive(false);
+            StartCoroutine("wait");
         }
-
-        // At timeScale 0.1, the 0.4 second wait lasts about four real seconds.
-        Time.timeScale = 0.1f;
-
-        Player.gameObject.SetActive(false);
-        StartCoroutine("wait");
     }
     IEnumerator wait()
     {

@@ -11,8 +11,8 @@ public class Mainchange : MonoBehaviour
     public string where;
 
     /// <summary>
-    /// Any entering collider is deactivated, along with part, and then where is loaded; only a
-    /// Player-tagged one turns on Moving.
+    /// A Player-tagged collider turns on Moving and is deactivated, along with part, and then
+    /// where is loaded.
     /// </summary>
     void OnTriggerEnter2D(Collider2D Player)
     {
@@ -22,16 +22,14 @@ public class Mainchange : MonoBehaviour
             GetComponent<Moving>().enabled = true;
 
 
+            part.gameObject.SetActive(false);
+
+            Player.gameObject.SetActive(false);
+            // WaitForSeconds counts scaled time, so at 1.5 the default 1 second lasts about 0.67 real
+            // seconds.
+            Time.timeScale = 1.5f;
+            StartCoroutine("wait");
         }
-
-
-        part.gameObject.SetActive(false);
-
-        Player.gameObject.SetActive(false);
-        // WaitForSeconds counts scaled time, so at 1.5 the default 1 second lasts about 0.67 real
-        // seconds.
-        Time.timeScale = 1.5f;
-        StartCoroutine("wait");
 
 
 
@@ -41,5 +39,6 @@ public class Mainchange : MonoBehaviour
     {
         yield return new WaitForSeconds(seconds);
         SceneManager.LoadScene(where);
+        Time.timeScale = 1f;
     }
 }

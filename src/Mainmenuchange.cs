@@ -11,7 +11,7 @@ public class Mainmenuchange : MonoBehaviour
 
     }
     /// <summary>
-    /// Any entering collider starts the load to MainMenu; only a Player-tagged one is hidden first.
+    /// A Player-tagged collider is hidden and starts the load to MainMenu.
     /// </summary>
     void OnTriggerEnter2D(Collider2D Player)
     {
@@ -22,11 +22,10 @@ public class Mainmenuchange : MonoBehaviour
 
 
 
+            // At timeScale 0.2, the 0.2 second wait below lasts about one real second.
+            Time.timeScale = 0.2f;
+            StartCoroutine("wait");
         }
-
-        // At timeScale 0.2, the 0.2 second wait below lasts about one real second.
-        Time.timeScale = 0.2f;
-        StartCoroutine("wait");
 
     }
 
@@ -35,5 +34,6 @@ public class Mainmenuchange : MonoBehaviour
     {
         yield return new WaitForSeconds(0.2f);
         SceneManager.LoadScene("MainMenu");
+        Time.timeScale = 1f;
     }
 }

@@ -7,11 +7,11 @@ public class MenuMusic1 : MonoBehaviour
     void Awake()
     {
         _audioSource = GetComponent<AudioSource>();
-        if (_audioSource.isPlaying)
+        // This object counts as one, so more than one means an older copy already plays.
+        if (GameObject.FindGameObjectsWithTag("music").Length > 1)
         {
-            // Destroy waits until the end of the frame, so Play and DontDestroyOnLoad below still
-            // run.
             Destroy(_audioSource.gameObject);
+            return;
         }
         
         _audioSource.Play();

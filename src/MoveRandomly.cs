@@ -24,12 +24,12 @@ public class MoveRandomly : MonoBehaviour {
         float x = gameObject.transform.position.x;
         float y = gameObject.transform.position.y;
 
-        // The range already includes x, so at x 3 the result falls between 5 and 7.
-        float TargetX = x + Random.Range(x - 1, x + 1);
-        float TargetY = y + Random.Range(y - 1, y + 1);
+        // The new target lies within one unit of the current position on each axis.
+        float TargetX = Random.Range(x - 1, x + 1);
+        float TargetY = Random.Range(y - 1, y + 1);
         Target = new Vector2(TargetX, TargetY);
-        // The position is scaled by speed, so speed 2 doubles both coordinates.
-        body.transform.position = Target*speed;
+        // The body moves at most speed units toward the target.
+        body.transform.position = Vector2.MoveTowards(body.transform.position, Target, speed);
 
 
     }

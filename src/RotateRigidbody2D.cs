@@ -8,8 +8,7 @@ public class RotateRigidbody2D : MonoBehaviour
     void Start()
     {
         theRB = GetComponent <Rigidbody2D>();
-        // This is set once at start. angularVelocity is in degrees per second, so speed 10 at a
-        // 0.02 step gives 0.2 degrees per second.
-        theRB.angularVelocity = speed * Time.fixedDeltaTime;  
+        // This is set once at start. angularVelocity is in degrees per second, like speed.
+        theRB.angularVelocity = speed;  
     }
 }

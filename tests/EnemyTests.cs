@@ -22,7 +22,6 @@ public class EnemyTests : GameTest
     [Fact]
     public void PatrollersShareOneSpeedTurnedAtPitsAndSetByAttackZones()
     {
-        Enemy2.speed = 3f;
         GameObject first = Patroller<Enemy2>(), second = Patroller<Enemy2>();
         GameObject player = On(Make("Player"));
         Run(0.05f);
@@ -41,14 +40,20 @@ public class EnemyTests : GameTest
         Touch(first, player);
         Assert.True(first.GetComponent<AutoMoveAndRotateFixed1>().enabled);
         Assert.False(second.GetComponent<AutoMoveAndRotateFixed1>().enabled);
+
+        UnityEngine.SceneManagement.SceneManager.LoadScene("Level1");
+        Run(0.02f);
+        GameObject next = Patroller<Enemy2>();
+        Run(0.05f);
+        Assert.Equal(-3f, next.GetComponent<Rigidbody2D>().velocity.x);
     }
 
     [Fact]
     public void TheSecondPatrolTurnsOnEnteringAPitAndOnLeavingATopMarker()
     {
-        Enemy3.speed = 3f;
         GameObject enemy = Patroller<Enemy3>();
         GameObject player = On(Make("Player"));
+        Run(0.02f);
 
         Touch(Marker<EndwayPit2>(), enemy);
         Assert.Equal(-3f, Enemy3.speed);
@@ -65,6 +70,12 @@ public class EnemyTests : GameTest
         Touch(enemy, player);
         Run(1f);
         Assert.Equal(2f, enemy.transform.position.y, 1);
+
+        UnityEngine.SceneManagement.SceneManager.LoadScene("Level1");
+        Run(0.02f);
+        Patroller<Enemy3>();
+        Run(0.02f);
+        Assert.Equal(3f, Enemy3.speed);
     }
 
     [Fact]

@@ -62,7 +62,7 @@ public class MenuTests : GameTest
     }
 
     [Fact]
-    public void ExitTriggersHideWhatEntersAndLeaveTheScene()
+    public void ExitTriggersHideThePlayerLeaveTheSceneAndRestoreTheTimeScale()
     {
         GameObject part = On(Make());
         GameObject exit = Make();
@@ -71,6 +71,9 @@ public class MenuTests : GameTest
         On(exit);
         GameObject player = On(Make("Player"));
 
+        Touch(exit, On(Make("others")));
+        Assert.True(part.activeSelf);
+        Assert.Equal(1f, Time.timeScale);
         Touch(exit, player);
 
         Assert.False(player.activeSelf);
@@ -81,15 +84,29 @@ public class MenuTests : GameTest
         Assert.Equal("Level1", SceneName);
         Run(0.1f);
         Assert.Equal("Main4", SceneName);
+        Assert.Equal(1f, Time.timeScale);
 
+        Leave<Mainmenuchange>(Make(), "MainMenu", 0.2f, 1.1f);
+        Leave<Alkuchange>(Make(), "Alku 1", 0.2f, 0.6f);
         GameObject back = Make();
-        Add<Mainmenuchange>(back);
-        On(back);
-        GameObject rock = On(Make("others"));
-        Touch(back, rock);
+        Add<Moving>(back, m => { m.Waypoints = new[] { back.transform }; m.enabled = false; });
+        Leave<MainMenutrigger>(back, "Main", 0.1f, 4.1f);
+    }
+
+    static void Leave<T>(GameObject exit, string scene, float slow, float seconds) where T : Component, new()
+    {
+        Add<T>(exit);
+        On(exit);
+        GameObject rock = On(Make("others")), player = On(Make("Player"));
+
+        Touch(exit, rock);
         Assert.True(rock.activeSelf);
-        Assert.Equal(0.2f, Time.timeScale);
-        Run(1.1f);
-        Assert.Equal("MainMenu", SceneName);
+        Assert.Equal(1f, Time.timeScale);
+        Touch(exit, player);
+        Assert.False(player.activeSelf);
+        Assert.Equal(slow, Time.timeScale);
+        Run(seconds);
+        Assert.Equal(scene, SceneName);
+        Assert.Equal(1f, Time.timeScale);
     }
 }

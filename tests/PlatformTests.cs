@@ -125,14 +125,20 @@ public class PlatformTests : GameTest
         GameObject spinner = Make();
         Add<Rotator>(spinner, r => r.speed = 90f);
         On(spinner);
-        GameObject jumper = Make("Untagged", 0, 0);
-        Add<MoveRandomly>(jumper, m => { m.body = jumper.transform; m.newtarget = 1f; m.speed = 1f; });
+        GameObject wheel = Make();
+        Rigidbody2D body = Add<Rigidbody2D>(wheel);
+        Add<RotateRigidbody2D>(wheel);
+        On(wheel);
+        GameObject jumper = Make("Untagged", 3, 0);
+        Add<MoveRandomly>(jumper, m => { m.body = jumper.transform; m.newtarget = 1f; m.speed = 2f; });
         On(jumper);
 
         Run(1.01f);
 
         Assert.Equal(1f, spinner.transform.right.y, 2);
-        Assert.NotEqual(Vector3.zero, jumper.transform.position);
-        Assert.InRange(jumper.transform.position.x, -1f, 1f);
+        Assert.Equal(10f, body.angularVelocity);
+        Assert.NotEqual(new Vector3(3, 0, 0), jumper.transform.position);
+        Assert.InRange(jumper.transform.position.x, 2f, 4f);
+        Assert.InRange(jumper.transform.position.y, -1f, 1f);
     }
 }

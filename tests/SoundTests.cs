@@ -45,6 +45,9 @@ public class SoundTests : GameTest
 
         Assert.False(music == null);
         Assert.True(music.GetComponent<AudioSource>().isPlaying);
+        GameObject copy = Music<MenuMusic1>();
+        Run(0.02f);
+        Assert.True(copy == null);
         Add<StopMusicButton>(On(Make())).MusicStop();
         Run(0.02f);
         Assert.True(music == null);
