@@ -65,6 +65,7 @@ public class LevelGoalTests : GameTest
         Assert.False(player.activeSelf);
         Assert.True(goal.GetComponent<Moving>().enabled);
         Run(1.1f);
-        Assert.NotEqual("Level1", SceneName);
+        int world = (level - 1) / 10 + 1;
+        Assert.Equal(level % 10 == 0 ? $"Loppu{world}" : world == 1 ? "Main" : $"Main{world}", SceneName);
     }
 }
