@@ -46,7 +46,7 @@ public class ButtonPressed : MonoBehaviour , IPointerDownHandler, IPointerUpHand
 
     public void Fire()
     {
-        GameObject bullet = Instantiate(bulletPrefab, sighStart.transform.position, sighStart.transform.rotation) as GameObject;
+        GameObject bullet = Instantiate(bulletPrefab, sighStart.transform.position, sighStart.transform.rotation);
 
         // The default Force mode pushes for a single step, so the speed gained is bulletSpeed
         // times the step divided by the mass.

@@ -21,15 +21,15 @@ namespace UnityEngine
             go.kept = true;
         }
 
-        public static Object Instantiate(Object original)
+        public static T Instantiate<T>(T original) where T : Object
         {
-            Transform source = ((GameObject)original).transform;
+            Transform source = (original as GameObject).transform;
             return Instantiate(original, source.position, source.rotation);
         }
 
-        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
         {
-            GameObject source = (GameObject)original;
+            GameObject source = original as GameObject;
             GameObject copy = new GameObject(original.name + "(Clone)");
             var map = new Dictionary<Object, Object> { [source] = copy, [source.transform] = copy.transform };
             copy.tag = source.tag;
@@ -54,7 +54,7 @@ namespace UnityEngine
                         if (field.GetValue(clone) is Object value && map.TryGetValue(value, out Object target))
                             field.SetValue(clone, target);
             copy.Awaken();
-            return copy;
+            return copy as T;
         }
 
         public static bool operator ==(Object a, Object b)
