@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 
 public class Done_DestroyByTime : MonoBehaviour
@@ -8,6 +7,6 @@ public class Done_DestroyByTime : MonoBehaviour
 	private void Start()
 	{
 		// Lifetime counts in seconds from Start; zero destroys at frame end.
-		UnityEngine.Object.Destroy(base.gameObject, this.lifetime);
+		Destroy(gameObject, lifetime);
 	}
 }

@@ -52,11 +52,11 @@ public class TutorialCheckButton : MonoBehaviour
         // Uses the value read in Start: 2 leads to Video, anything else to Tutorial2.
         if (tuto == 2)
         {
-            UnityEngine.SceneManagement.SceneManager.LoadScene("Video");
+            SceneManager.LoadScene("Video");
         }
         else
         {
-            UnityEngine.SceneManagement.SceneManager.LoadScene("Tutorial2");
+            SceneManager.LoadScene("Tutorial2");
         }
     }
 }
