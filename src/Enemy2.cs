@@ -21,9 +21,9 @@ public class Enemy2 : MonoBehaviour {
         rbEnemy.velocity = new Vector2(-speed, rbEnemy.velocity.y);
     }
 
-     void OnTriggerEnter2D(Collider2D EndWay)
+     void OnTriggerEnter2D(Collider2D Player)
     {
-        if(EndWay.gameObject.tag == "Player")
+        if(Player.gameObject.tag == "Player")
         {
             gameObject.GetComponent<AutoMoveAndRotateFixed1>().enabled = true; 
         }

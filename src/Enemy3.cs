@@ -20,9 +20,9 @@ public class Enemy3 : MonoBehaviour {
         rbEnemy3.velocity = new Vector2(-speed, rbEnemy3.velocity.y);
     }
 
-    void OnTriggerEnter2D(Collider2D EndWay)
+    void OnTriggerEnter2D(Collider2D Player)
     {
-        if (EndWay.gameObject.tag == "Player")
+        if (Player.gameObject.tag == "Player")
         {
             gameObject.GetComponent<AutoMoveAndRotateFixed1>().enabled = true;
         }
